@@ -1,0 +1,117 @@
+using System;
+using System.Linq;
+using System.Web.Mvc;
+
+namespace sem6proj.Controllers
+{
+    public class AdminController : Controller
+    {
+        MydatabaseEntities7 db = new MydatabaseEntities7();
+
+        // GET: Admin
+        public ActionResult Index()
+        {
+            return View(db.Designads.ToList());
+        }
+
+        public ActionResult Add()
+        {
+            var area = Request["Area"];
+            var marlasCanals = Request["Marlas_Canals"];
+            var bedrooms = Request["Noofbedrooms"];
+            var washrooms = Request["Noofwashrooms"];
+            var storeys = Request["Storeys"];
+
+            Designad de = new Designad();
+
+            de.Area = area;
+            de.Marlas_Canals = marlasCanals;
+            de.Noofbedrooms = bedrooms;
+            de.Noofwashrooms = washrooms;
+            de.Storeys = storeys;
+
+            db.Designads.Add(de);
+            db.SaveChanges();
+
+            return RedirectToAction("Index");
+        }
+
+        public ActionResult Edit(int id)   
+        {
+            return View(db.Designads.Where(s => s.Design_Id == id).First());
+        }
+
+       public ActionResult EditOK(Designad des)   
+        {
+          
+           var s= db.Designads.Where(f => f.Design_Id == des.Design_Id).First();
+            s.Area =  Request["Area"];
+            s.Marlas_Canals = Request["Marlas_Canals"];
+            s.Noofbedrooms = Request["Noofbedrooms"];
+            s.Noofwashrooms = Request["Noofwashrooms"];
+            s.Storeys = Request["Storeys"];
+
+            db.SaveChanges();
+
+            return RedirectToAction ("Index");
+            
+        }
+        public ActionResult Addcategory()
+        {
+            return View();
+        }
+        public ActionResult Create()
+        {
+            return View();
+        }
+        public ActionResult login()
+        {
+
+            return View();
+        }
+        [HttpPost]
+        [ValidateAntiForgeryToken]
+        public ActionResult Login(User u)
+        {
+            if (ModelState.IsValid)
+            {
+                using (MydatabaseEntities7 db = new MydatabaseEntities7())
+                {
+                    var userDetails = db.Users.Where(a => a.UserName.Equals(u.UserName) && a.Password.Equals(u.Password)).FirstOrDefault();
+                    if (userDetails != null)
+                    {
+                        Session["LongedUserID"] = userDetails.UserID.ToString();
+                        Session["LongedUserFullName"] = userDetails.FullName.ToString();
+                        return RedirectToAction("Admin");
+                    }
+                }
+            }
+            return View();
+        }
+
+        public ActionResult AddAdmin()
+        {
+            return View();
+        }
+        public ActionResult ViewAllAdmin()
+        {
+            return View();
+        }
+        public ActionResult Addproduct()
+        {
+            return View();
+        }
+        public ActionResult Addsubcategory()
+        {
+            return View();
+        }
+        public ActionResult ViewAllCategory()
+        {
+            return View();
+        }
+        public ActionResult AddBrand()
+        {
+            return View();
+        }
+    }
+}
