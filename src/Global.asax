@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="sem6proj.MvcApplication" Language="C#" %>
