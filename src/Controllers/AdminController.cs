@@ -82,7 +82,7 @@ namespace sem6proj.Controllers
                     {
                         Session["LongedUserID"] = userDetails.UserID.ToString();
                         Session["LongedUserFullName"] = userDetails.FullName.ToString();
-                        return RedirectToAction("Admin");
+                        return RedirectToAction("admin", "Home");
                     }
                 }
             }
