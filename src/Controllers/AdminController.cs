@@ -14,8 +14,12 @@ namespace sem6proj.Controllers
             return View(db.Designads.ToList());
         }
 
+        [HttpPost]
+        [ValidateAntiForgeryToken]
         public ActionResult Add()
         {
+            if (Session["LongedUserID"] == null)
+                return RedirectToAction("login");
             var area = Request["Area"];
             var marlasCanals = Request["Marlas_Canals"];
             var bedrooms = Request["Noofbedrooms"];
@@ -41,8 +45,12 @@ namespace sem6proj.Controllers
             return View(db.Designads.Where(s => s.Design_Id == id).First());
         }
 
+        [HttpPost]
+        [ValidateAntiForgeryToken]
        public ActionResult EditOK(Designad des)   
         {
+            if (Session["LongedUserID"] == null)
+                return RedirectToAction("login");
           
            var s= db.Designads.Where(f => f.Design_Id == des.Design_Id).First();
             s.Area =  Request["Area"];
