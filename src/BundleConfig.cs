@@ -26,19 +26,19 @@ namespace sem6proj
             bundles.Add(new StyleBundle("~/Content/css").Include(
                         "~/Content/site.css"));
 
-            bundles.Add(new StyleBundle("~/Content//Content/themes/base/css").Include(
-                        "~/Content//Content/themes/base/jquery.ui.core.css",
-                        "~/Content//Content/themes/base/jquery.ui.resizable.css",
-                        "~/Content//Content/themes/base/jquery.ui.selectable.css",
-                        "~/Content//Content/themes/base/jquery.ui.accordion.css",
-                        "~/Content//Content/themes/base/jquery.ui.autocomplete.css",
-                        "~/Content//Content/themes/base/jquery.ui.button.css",
-                        "~/Content//Content/themes/base/jquery.ui.dialog.css",
-                        "~/Content//Content/themes/base/jquery.ui.slider.css",
-                        "~/Content//Content/themes/base/jquery.ui.tabs.css",
-                        "~/Content//Content/themes/base/jquery.ui.datepicker.css",
-                        "~/Content//Content/themes/base/jquery.ui.progressbar.css",
-                        "~/Content//Content/themes/base/jquery.ui.theme.css"));
+            bundles.Add(new StyleBundle("~/Content/themes/base/css").Include(
+                        "~/Content/themes/base/jquery.ui.core.css",
+                        "~/Content/themes/base/jquery.ui.resizable.css",
+                        "~/Content/themes/base/jquery.ui.selectable.css",
+                        "~/Content/themes/base/jquery.ui.accordion.css",
+                        "~/Content/themes/base/jquery.ui.autocomplete.css",
+                        "~/Content/themes/base/jquery.ui.button.css",
+                        "~/Content/themes/base/jquery.ui.dialog.css",
+                        "~/Content/themes/base/jquery.ui.slider.css",
+                        "~/Content/themes/base/jquery.ui.tabs.css",
+                        "~/Content/themes/base/jquery.ui.datepicker.css",
+                        "~/Content/themes/base/jquery.ui.progressbar.css",
+                        "~/Content/themes/base/jquery.ui.theme.css"));
         }
     }
 }

@@ -16,9 +16,11 @@ namespace sem6proj.Controllers
         {
             if (ModelState.IsValid)
             {
-                MydatabaseEntities9 my = new MydatabaseEntities9();
-                my.Userds.Add(user);
-                my.SaveChanges();
+                using (MydatabaseEntities9 my = new MydatabaseEntities9())
+                {
+                    my.Userds.Add(user);
+                    my.SaveChanges();
+                }
             }
             return View(user);
 
