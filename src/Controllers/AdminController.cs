@@ -18,7 +18,7 @@ namespace sem6proj.Controllers
         [ValidateAntiForgeryToken]
         public ActionResult Add()
         {
-            if (Session["LongedUserID"] == null)
+            if (Session["LoggedUserID"] == null)
                 return RedirectToAction("login");
             var area = Request["Area"];
             var marlasCanals = Request["Marlas_Canals"];
@@ -49,7 +49,7 @@ namespace sem6proj.Controllers
         [ValidateAntiForgeryToken]
        public ActionResult EditOK(Designad des)   
         {
-            if (Session["LongedUserID"] == null)
+            if (Session["LoggedUserID"] == null)
                 return RedirectToAction("login");
           
            var s= db.Designads.Where(f => f.Design_Id == des.Design_Id).First();
@@ -88,8 +88,8 @@ namespace sem6proj.Controllers
                     var userDetails = db.Users.Where(a => a.UserName.Equals(u.UserName) && a.Password.Equals(u.Password)).FirstOrDefault();
                     if (userDetails != null)
                     {
-                        Session["LongedUserID"] = userDetails.UserID.ToString();
-                        Session["LongedUserFullName"] = userDetails.FullName.ToString();
+                        Session["LoggedUserID"] = userDetails.UserID.ToString();
+                        Session["LoggedUserFullName"] = userDetails.FullName.ToString();
                         return RedirectToAction("admin", "Home");
                     }
                 }

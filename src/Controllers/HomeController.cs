@@ -152,8 +152,8 @@ namespace sem6proj.Controllers
                     var userDetails = db.Users.Where(a => a.UserName.Equals(u.UserName) && a.Password.Equals(u.Password)).FirstOrDefault();
                     if (userDetails != null)
                     {
-                        Session["LongedUserID"] = userDetails.UserID.ToString();
-                        Session["LongedUserFullName"] = userDetails.FullName.ToString();
+                        Session["LoggedUserID"] = userDetails.UserID.ToString();
+                        Session["LoggedUserFullName"] = userDetails.FullName.ToString();
                         return RedirectToAction("Index", "Admin");
                     }
                 }
@@ -162,7 +162,7 @@ namespace sem6proj.Controllers
         }
         public ActionResult AfterLogin()
         {
-            if (Session["LongedUserID"] != null)
+            if (Session["LoggedUserID"] != null)
             {
                 return View();
             }
