@@ -20,19 +20,13 @@ namespace sem6proj.Controllers
         {
             if (Session["LoggedUserID"] == null)
                 return RedirectToAction("login");
-            var area = Request["Area"];
-            var marlasCanals = Request["Marlas_Canals"];
-            var bedrooms = Request["Noofbedrooms"];
-            var washrooms = Request["Noofwashrooms"];
-            var storeys = Request["Storeys"];
-
             Designad de = new Designad();
 
-            de.Area = area;
-            de.Marlas_Canals = marlasCanals;
-            de.Noofbedrooms = bedrooms;
-            de.Noofwashrooms = washrooms;
-            de.Storeys = storeys;
+            de.Area = Request["Area"];
+            de.Marlas_Canals = Request["Marlas_Canals"];
+            de.Noofbedrooms = Request["Noofbedrooms"];
+            de.Noofwashrooms = Request["Noofwashrooms"];
+            de.Storeys = Request["Storeys"];
 
             db.Designads.Add(de);
             db.SaveChanges();
